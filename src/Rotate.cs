@@ -19,9 +19,7 @@ public class Rotate : MonoBehaviour
         time -= Time.unscaledDeltaTime;
         count = 60;
         int min = (Mathf.CeilToInt(time) / 60);
-        int sec = (Mathf.CeilToInt(time) % 60);
-        // For example, time 75.2 rounds up to 76, giving sec 16 and count 76; C# remainder keeps
-        // negative time's sign, so count stays positive until time reaches about -59.
+        int sec = (Mathf.CeilToInt(time));
         count += sec;
         style.fontSize = 30;
         if (count > 0) GUI.TextField(new Rect((float)(7 * Screen.width / 8), (float)(Screen.height / 20), 80, 80), Boo.Lang.Runtime.RuntimeServices.op_Addition("0:", count.ToString()), style); else Handheld.Vibrate();
